@@ -4,6 +4,9 @@ public partial class orby_old : MonoBehaviour
 {
     public int force = 300;
     public int drag = 1;
+    GameObject spot;
+    Vector3 screenPoint, offset;
+    int flag;
 
     public void Start()
     {

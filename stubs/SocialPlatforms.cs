@@ -1,0 +1,2 @@
+// A plain stand-in for Unity's UnityEngine.SocialPlatforms namespace, which ctrFacebookClass names.
+namespace UnityEngine.SocialPlatforms;
