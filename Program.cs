@@ -27,7 +27,7 @@ while (!Application.quit && Console.ReadLine()?.Split(' ') is { } command)
     }
     for (var frame = 0; frame < 1000; frame++)
     {
-        foreach (var message in new[] { "FixedUpdate", "Update", "OnGUI" }) GameObject.Broadcast(message);
+        foreach (var message in new[] { "Update", "OnGUI", "FixedUpdate" }) GameObject.Broadcast(message);
         GUI.clicked = null;
     }
     Console.WriteLine($"{orby.transform.position.x:0.##} {orby.transform.position.y:0.##} {helper.text}".TrimEnd());

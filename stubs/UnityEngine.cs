@@ -27,10 +27,12 @@ public class Rigidbody2D : Component
 {
     public float drag;
     public Vector2 velocity;
-    public void AddForce(Vector2 force) => velocity = new(velocity.x + force.x * .02f, velocity.y + force.y * .02f);
+    Vector2 force;
+    public void AddForce(Vector2 force) => this.force = new(this.force.x + force.x, this.force.y + force.y);
     void FixedUpdate()
     {
-        velocity = new(velocity.x / (1 + drag * .02f), velocity.y / (1 + drag * .02f));
+        velocity = new((velocity.x + force.x * .02f) / (1 + drag * .02f), (velocity.y + force.y * .02f) / (1 + drag * .02f));
+        force = new();
         if (velocity.x * velocity.x + velocity.y * velocity.y < 1e-4f) velocity = new();
         transform.position += new Vector3(velocity.x * .02f, velocity.y * .02f, 0);
     }

@@ -19,13 +19,15 @@ public partial class orby_old : MonoBehaviour
 
     public void Update()
     {
+        if (flag == 1 && GetComponent<Rigidbody2D>().velocity != default) flag = 2;
         // Exact zero on both axes means rest; Rigidbody2D drag slows the ball, stopping it here.
         if (GetComponent<Rigidbody2D>().velocity.x == 0)
         {
             if (GetComponent<Rigidbody2D>().velocity.y == 0)
             {
-                // Set only after a release, so the resting ball before launch never ends the game.
-                if (flag == 1)
+                // 2 once the released ball moves (force applies at the next physics step), so
+                // neither rest before launch nor the frame of release ends the game.
+                if (flag == 2)
                 {
                     GameObject.Find("helper").GetComponent<GUIText>().text =
                         "Game over";
