@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class orby_old : MonoBehaviour
+public class orby_old : MonoBehaviour
 {
     public int force = 300;
     public int drag = 1;
