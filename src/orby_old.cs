@@ -56,10 +56,9 @@ public class orby_old : MonoBehaviour
 
     public void OnMouseUp()
     {
-        Vector2 pointer = new Vector2(0, 0);
         // Launch vector is the drag start minus the release point, so the ball flies opposite the
         // drag, like a slingshot.
-        pointer = new Vector2(screenPoint.x - transform.position.x,
+        Vector2 pointer = new Vector2(screenPoint.x - transform.position.x,
                                 screenPoint.y - transform.position.y);
         GetComponent<Rigidbody2D>().AddForce(
             new Vector2(pointer.x * force, pointer.y * force));
